@@ -15,5 +15,8 @@ namespace CMLABEL4
 		// Methods
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)]
 		public virtual extern void Show();
+
+		// Events
+		public virtual extern event __CDesign_AppTerminateEventHandler AppTerminate;
 	}
 }

@@ -43,10 +43,37 @@ namespace CMLABEL4
             }
         }
 
+        event __CDesign_AppTerminateEventHandler __CDesign_Event.AppTerminate
+        {
+            add { this.add_AppTerminate(value); }
+            remove { this.remove_AppTerminate(value); }
+        }
+
         public void Dispose()
         {
             this.Finalize();
             GC.SuppressFinalize(this);
+        }
+
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                // Every sink still listed is disconnected with its own cookie.
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__CDesign_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         private void Init()
