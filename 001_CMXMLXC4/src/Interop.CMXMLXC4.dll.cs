@@ -652,7 +652,7 @@ namespace CMXMLXC4
         public virtual extern event __XMLCheck_SelectStandardDesignEventHandler SelectStandardDesign;
     }
 
-    [System.Runtime.InteropServices.GuidAttribute("19AFA5D0-091C-4FB0-BFDC-9FA5FF2E3A31")]
+    [System.Runtime.InteropServices.GuidAttribute("F83F7410-1D8A-4845-AEBF-3392E11925D7")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -667,7 +667,7 @@ namespace CMXMLXC4
         public virtual extern void StartWizard([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] [System.Runtime.CompilerServices.IDispatchConstant] object OwnerForm);
     }
 
-    [System.Runtime.InteropServices.GuidAttribute("F83F7410-1D8A-4845-AEBF-3392E11925D7")]
+    [System.Runtime.InteropServices.GuidAttribute("19AFA5D0-091C-4FB0-BFDC-9FA5FF2E3A31")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
