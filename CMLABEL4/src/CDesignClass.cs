@@ -8,7 +8,7 @@ namespace CMLABEL4
 	/// ComSourceInterfaces names __CDesign as the event source interface, so AppTerminate is
 	/// exposed as a .NET event.
 	/// </summary>
-	[ClassInterface((short)0), Guid("A771A17B-2509-4E0F-BD4A-4574437D2099"), TypeLibType(2), ComSourceInterfaces("CMLABEL4.__CDesign\0\0")]
+	[ClassInterface(ClassInterfaceType.None), Guid("A771A17B-2509-4E0F-BD4A-4574437D2099"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CMLABEL4.__CDesign\0\0")]
 	[ComImport]
 	public class CDesignClass : _CDesign, CDesign, __CDesign_Event
 	{

@@ -7,7 +7,7 @@ namespace CMLABEL4
 	/// <summary>
 	/// Default COM interface of the designer class; it carries the Show method.
 	/// </summary>
-	[Guid("3CDB41C3-471A-42FB-8856-A1A9BFCBEDE6"), TypeLibType(0x10d0)]
+	[Guid("3CDB41C3-471A-42FB-8856-A1A9BFCBEDE6"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface _CDesign
 	{

@@ -8,7 +8,7 @@ namespace CMLABEL4
 	/// Dispatch-only event interface: the component calls AppTerminate by DispId 1 on subscribed
 	/// sinks.
 	/// </summary>
-	[Guid("E549766A-893B-4285-9ADF-677A8894BBC0"), InterfaceType(2), TypeLibType(0x1090)]
+	[Guid("E549766A-893B-4285-9ADF-677A8894BBC0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface __CDesign
 	{
