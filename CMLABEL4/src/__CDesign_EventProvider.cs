@@ -6,7 +6,7 @@ namespace CMLABEL4
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    internal sealed partial class __CDesign_EventProvider : __CDesign_Event, IDisposable
+    internal sealed class __CDesign_EventProvider : __CDesign_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -79,12 +79,12 @@ namespace CMLABEL4
         private void Init()
         {
             IConnectionPoint point;
-            Guid deviceIID = new Guid(new byte[] { 
+            Guid sourceIID = new Guid(new byte[] { 
                 0x6a, 0x76, 0x49, 0xe5, 0x3b, 0x89, 0x85, 0x42, 0x9a, 0xdf, 0x67, 0x7a, 0x88, 0x94, 0xbb, 
                 0xc0
              });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref deviceIID, out point);
-            this.m_ConnectionPoint = (IConnectionPoint) point;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref sourceIID, out point);
+            this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -115,7 +115,6 @@ namespace CMLABEL4
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
                                 this.m_aEventSinkHelpers = null;
-                                return;
                             }
                             return;
                         }
